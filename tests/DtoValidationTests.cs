@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using QuaviNia.XTime.FileSystem.File.Admin.Dtos;
 using Xunit;
+using App = QuaviNia.XTime.FileSystem.File.App.Dtos;
 
 public class DtoValidationTests
 {
@@ -30,6 +31,15 @@ public class DtoValidationTests
         Assert.Empty(Errors(ValidUpdate()));
         Assert.Equal(new[] { "Title: The Title field is required." }, Errors(With(ValidUpdate(), d => d.Title = null)));
         Assert.Equal(new[] { "Categories: The Categories field is required." }, Errors(With(ValidUpdate(), d => d.Categories = null)));
+    }
+
+    [Fact]
+    public void Page_requests_pass_with_a_channel_and_fail_without_one()
+    {
+        Assert.Empty(Errors(new FilesPageRequestDto { ChannelId = Guid.NewGuid(), PageIndex = 1, PageSize = 20, Keyword = "x" }));
+        Assert.Empty(Errors(new App.FilesPageRequestDto { ChannelId = Guid.NewGuid(), CategoryId = Guid.NewGuid() }));
+        Assert.Equal(new[] { "ChannelId: ChannelId不能为空。" }, Errors(new FilesPageRequestDto { Keyword = "x" }));
+        Assert.Equal(new[] { "ChannelId: ChannelId不能为空。" }, Errors(new App.FilesPageRequestDto { Keyword = "x" }));
     }
 
     private static FilesCreateDto ValidCreate() => new()

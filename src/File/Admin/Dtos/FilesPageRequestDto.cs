@@ -9,10 +9,10 @@ namespace QuaviNia.XTime.FileSystem.File.Admin.Dtos
     public class FilesPageRequestDto : PagingBase
     {
         /// <summary>
-        /// A missing ChannelId is not rejected here; it binds as Guid.Empty.
+        /// Nullable, so that Required rejects a missing ChannelId.
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ChannelId { get; set; }
+        public Guid? ChannelId { get; set; }
 
         public Guid? CategoryId { get; set; }
 

@@ -10,11 +10,10 @@ namespace QuaviNia.XTime.FileSystem.File.App.Dtos
     public class FilesPageRequestDto : PagingBase
     {
         /// <summary>
-        /// Guid is a value type, so Required does not reject an omitted id; it arrives as
-        /// Guid.Empty.
+        /// Nullable, so that Required rejects an omitted id.
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ChannelId { get; set; }
+        public Guid? ChannelId { get; set; }
 
         /// <summary>
         /// Null means no category filter.
